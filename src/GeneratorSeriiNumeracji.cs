@@ -1,0 +1,65 @@
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB.Exceptions;
+using System;
+
+namespace Allemex.Dodatki
+{
+    public class GeneratorSeriiNumeracji : XPBaseObject
+    {
+        [Key(true)]
+        public Guid Oid;
+
+        [Size(254)]
+        [Indexed(Unique = false)] //tryb SQL musi być case SENSITIVE SQl_latin1_General_CP1_CS_AS
+        public string SequencePrefix;
+        /// <summary>
+        /// New records start at 1; Popraw resets any stored 0 to 1.
+        /// </summary>
+        public int Counter = 1;
+        public int TypDokumentu;
+
+        public GeneratorSeriiNumeracji(Session session) { }
+
+        public const int MaxIdGenerationAttempts = 7;
+        public const int MinConflictDelay = 50;
+        public const int MaxConflictDelay = 500;
+
+        public static int GetNextValue(IDataLayer dataLayer, string sequencePrefix, int typDokumentu)
+        {
+            // The XPO data layer issues the value per prefix; typDokumentu plays no part, and a
+            // value outside the int range would overflow in the cast.
+            int iNextNumber = (int)dataLayer.GenerateNextCounterValue(sequencePrefix, 1);
+            return iNextNumber;
+        }
+        public static int GetNextValue(string sequencePrefix, int typDokumentu)
+        {
+            using (UnitOfWork uow = new UnitOfWork())
+            {
+                GeneratorSeriiNumeracji gsn = uow.FindObject<GeneratorSeriiNumeracji>(DevExpress.Data.Filtering.CriteriaOperator.Parse("SequencePrefix == ? ", sequencePrefix));
+                if (gsn == null)
+                {
+                    gsn = new GeneratorSeriiNumeracji(uow) { SequencePrefix = sequencePrefix };
+                }
+
+                // This overload always returns 0; the object it creates is never committed, so
+                // disposing the unit of work discards it.
+                return 0;
+            }
+        }
+
+        public static void Popraw()
+        {
+            using (UnitOfWork uow = new UnitOfWork())
+            {
+                XPCollection<GeneratorSeriiNumeracji> col = new XPCollection<GeneratorSeriiNumeracji>(uow);
+                foreach (var item in col)
+                {
+                    if (item.Counter == 0)
+                        item.Counter = 1;
+                }
+                // A single commit writes every changed counter at once.
+                uow.CommitChanges();
+            }
+        }
+    }
+}
