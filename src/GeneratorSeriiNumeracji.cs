@@ -1,6 +1,7 @@
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB.Exceptions;
 using System;
+using System.Threading;
 
 namespace Allemex.Dodatki
 {
@@ -18,7 +19,7 @@ namespace Allemex.Dodatki
         public int Counter = 1;
         public int TypDokumentu;
 
-        public GeneratorSeriiNumeracji(Session session) { }
+        public GeneratorSeriiNumeracji(Session session) : base(session) { }
 
         public const int MaxIdGenerationAttempts = 7;
         public const int MinConflictDelay = 50;
@@ -41,9 +42,10 @@ namespace Allemex.Dodatki
                     gsn = new GeneratorSeriiNumeracji(uow) { SequencePrefix = sequencePrefix };
                 }
 
-                // This overload always returns 0; the object it creates is never committed, so
-                // disposing the unit of work discards it.
-                return 0;
+                int iNextNumber = gsn.Counter;
+                gsn.Counter++;
+                uow.CommitChanges();
+                return iNextNumber;
             }
         }
 
@@ -59,6 +61,42 @@ namespace Allemex.Dodatki
                 }
                 // A single commit writes every changed counter at once.
                 uow.CommitChanges();
+            }
+        }
+    }
+
+    public static class dsDataLayer
+    {
+        /// <summary>
+        /// Wydaje kolejny numer serii o danym prefiksie i przesuwa licznik o krok; przy konflikcie
+        /// zapisu ponawia po losowej przerwie, najwyzej MaxIdGenerationAttempts razy.
+        /// </summary>
+        public static long GenerateNextCounterValue(this IDataLayer dataLayer, string sequencePrefix, int krok)
+        {
+            Random los = new Random(Guid.NewGuid().GetHashCode());
+            for (int proba = 1; ; proba++)
+            {
+                try
+                {
+                    using (UnitOfWork uow = new UnitOfWork(dataLayer))
+                    {
+                        GeneratorSeriiNumeracji gsn = uow.FindObject<GeneratorSeriiNumeracji>(DevExpress.Data.Filtering.CriteriaOperator.Parse("SequencePrefix == ?", sequencePrefix));
+                        if (gsn == null)
+                        {
+                            gsn = new GeneratorSeriiNumeracji(uow) { SequencePrefix = sequencePrefix };
+                        }
+                        long nastepnyNumer = gsn.Counter;
+                        gsn.Counter += krok;
+                        uow.CommitChanges();
+                        return nastepnyNumer;
+                    }
+                }
+                catch (LockingException)
+                {
+                    if (proba >= GeneratorSeriiNumeracji.MaxIdGenerationAttempts)
+                        throw;
+                    Thread.Sleep(los.Next(GeneratorSeriiNumeracji.MinConflictDelay, GeneratorSeriiNumeracji.MaxConflictDelay + 1));
+                }
             }
         }
     }
