@@ -1,12 +1,16 @@
+using System;
+using System.IO;
+
 namespace Allemex.Dodatki
 {
     public class TraceLog
     {
         /// <summary>
-        /// Accepts a file name and data but writes nothing; calls have no effect.
+        /// Appends Dane as one line to the file Plik, creating the file when it is missing.
         /// </summary>
         public static void Zapisz(string Plik, string Dane)
         {
+            File.AppendAllText(Plik, Dane + Environment.NewLine);
         }
     }
 }
