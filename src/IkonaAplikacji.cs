@@ -13,9 +13,9 @@ namespace Allemex.Dodatki
         public static Icon GetExecutableIcon()
         {
             IntPtr large, small;
-            // Asks for two icons at index 0; only the large handle is used, and the return value
+            // Asks for one icon at index 0; only the large handle is used, and the return value
             // is not checked.
-            ExtractIconEx(Process.GetCurrentProcess().MainModule.FileName, 0, out large, out small, 2);
+            ExtractIconEx(Process.GetCurrentProcess().MainModule.FileName, 0, out large, out small, 1);
             return Icon.FromHandle(large);
           
         }
