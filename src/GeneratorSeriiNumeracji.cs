@@ -27,7 +27,7 @@ namespace Allemex.Dodatki
 
         public static int GetNextValue(IDataLayer dataLayer, string sequencePrefix, int typDokumentu)
         {
-            // The XPO data layer issues the value per prefix; typDokumentu plays no part, and a
+            // GenerateNextCounterValue issues the value per prefix; typDokumentu plays no part, and a
             // value outside the int range would overflow in the cast.
             int iNextNumber = (int)dataLayer.GenerateNextCounterValue(sequencePrefix, 1);
             return iNextNumber;
