@@ -10,13 +10,16 @@ namespace Allemex.Dodatki
         [DllImport("Shell32", EntryPoint = "ExtractIconEx")]
         public static extern int ExtractIconEx(string sFile, int iIndex,
         out IntPtr piLargeVersion, out IntPtr piSmallVersion, int amountIcons);
+        [DllImport("User32")]
+        static extern bool DestroyIcon(IntPtr hIcon);
         public static Icon GetExecutableIcon()
         {
             IntPtr large, small;
-            // Asks for one icon at index 0; only the large handle is used, and the return value
-            // is not checked.
+            // Asks for one icon at index 0; the large one is copied into an icon that owns its
+            // handle, both extracted handles are destroyed, and the return value is not checked.
             ExtractIconEx(Process.GetCurrentProcess().MainModule.FileName, 0, out large, out small, 1);
-            return Icon.FromHandle(large);
+            try { return (Icon)Icon.FromHandle(large).Clone(); }
+            finally { DestroyIcon(large); DestroyIcon(small); }
           
         }
     }
