@@ -11,7 +11,7 @@ namespace Allemex.Dodatki
         public Guid Oid;
 
         [Size(254)]
-        [Indexed(Unique = false)] //tryb SQL musi być case SENSITIVE SQl_latin1_General_CP1_CS_AS
+        [Indexed(Unique = false)] //tryb SQL musi być case SENSITIVE SQL_Latin1_General_CP1_CS_AS
         public string SequencePrefix;
         /// <summary>
         /// New records start at 1; Popraw resets any stored 0 to 1.
