@@ -29,8 +29,7 @@ namespace Allemex.Dodatki
         {
             // GenerateNextCounterValue issues the value per prefix; typDokumentu plays no part, and a
             // value outside the int range would overflow in the cast.
-            int iNextNumber = (int)dataLayer.GenerateNextCounterValue(sequencePrefix, 1);
-            return iNextNumber;
+            return (int)dataLayer.GenerateNextCounterValue(sequencePrefix, 1);
         }
         public static int GetNextValue(string sequencePrefix, int typDokumentu)
         {
